@@ -16,7 +16,7 @@ public interface IRabbitMQConnectionGrain : IMessagePlatformConnectionGrain, IAs
 public class GrainRabbitMQConnection(
     IGrainFactory grainFactory,
     IServiceProvider serviceProvider,
-    IPersistentState<RabbitMQGrainState> state, 
+    [PersistentState("RabbitMQGrainState")] IPersistentState<RabbitMQGrainState> state, 
     ILogger<GrainRabbitMQConnection> logger) : Grain, IRabbitMQConnectionGrain, IAsyncDisposable
 {
     private ConnectionSettingsDTO? connectionSettings;

@@ -17,7 +17,7 @@ public interface ITargetGrain : IGrainWithStringKey
 
 [PreferLocalPlacement]
 public class TargetGrain(
-    IPersistentState<TargetGrainState> state, 
+    [PersistentState("TargetGrainState")] IPersistentState<TargetGrainState> state, 
     IGrainFactory grainFactory) : Grain, ITargetGrain
 {
     private TargetSettingsDTO? preferred;

@@ -8,7 +8,7 @@ namespace DalteLin.Shared.Models;
 /// data exchanged between nodes.
 /// </summary>
 [GenerateSerializer]
-public class Entity
+public record Entity
 {
     [Id(0)]
     public string UserId { get; set; }

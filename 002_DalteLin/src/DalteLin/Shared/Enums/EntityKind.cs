@@ -1,0 +1,8 @@
+namespace DalteLin.Shared.Enums;
+
+public enum EntityKind
+{
+    Connection,
+    Enricher,
+    Target
+}

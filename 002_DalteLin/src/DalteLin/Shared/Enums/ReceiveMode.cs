@@ -1,0 +1,7 @@
+namespace DalteLin.Shared.Enums;
+
+public enum ReceiveMode
+{
+    PeekLock,
+    ReceiveAndDelete
+}

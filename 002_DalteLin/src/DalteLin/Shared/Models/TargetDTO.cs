@@ -1,0 +1,4 @@
+namespace DalteLin.Shared.Models;
+
+[GenerateSerializer]
+public record TargetDTO : Entity;
