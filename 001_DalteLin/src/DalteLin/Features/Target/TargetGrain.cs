@@ -53,8 +53,7 @@ public class TargetGrain(
             {
                 // Grain key is "{Type}-{Name}", e.g. Type "Queue", Name "orders" gives
                 // "Queue-orders".
-                var grain = grainFactory.GetGrain<IRabbitMQTransportGrain>($"{preferred.Type}-{preferred.Name}");
-                await grain.Transfer(pendingMessage);
+                await Forward(preferred, pendingMessage);
                 return;
             }
 
@@ -66,8 +65,7 @@ public class TargetGrain(
                 {
                     if (alt.Type != "Redirect")
                     {
-                        var grain = grainFactory.GetGrain<IRabbitMQTransportGrain>($"{alt.Type}-{alt.Name}");
-                        await grain.Transfer(pendingMessage);
+                        await Forward(alt, pendingMessage);
                         return;
                     }
                     throw new Exception("Alternative target cannot be Redirect type.");
@@ -75,4 +73,15 @@ public class TargetGrain(
             }
         }
     }
+
+    /// <summary>
+    /// "API" and "AzureEventGrid" targets deliver the message; any other type hands it on to the
+    /// transport grain "{Type}-{Name}".
+    /// </summary>
+    private Task Forward(TargetSettingsDTO target, Message pendingMessage) => target.Type switch
+    {
+        "API" => new APITarget(target.Url, target.Retry).Send(pendingMessage),
+        "AzureEventGrid" => new AzureEventGridTarget(target.Url, target.AccessKey).Send(pendingMessage),
+        _ => grainFactory.GetGrain<IRabbitMQTransportGrain>($"{target.Type}-{target.Name}").Transfer(pendingMessage)
+    };
 }
