@@ -36,16 +36,16 @@ public class APITarget : ITarget
         var request = new RestRequest(url, method);
         request.AddBody(message.Body, ContentType.Json);
 
-        var r = await pipeline.ExecuteAsync(async token =>
+        var response = await pipeline.ExecuteAsync(async token =>
         {
             return await client.ExecutePostAsync(request, cancellationToken: token);
         });
 
         // Once retries run out, the last response is checked, and a failure raises its stored
         // exception.
-        if (!r.IsSuccessful)
+        if (!response.IsSuccessful)
         {
-            throw r.ErrorException;
+            throw response.ErrorException;
         }
     }
 }

@@ -23,10 +23,10 @@ public class AzureEventGridTarget : ITarget
         request.AddHeader("aeg-sas-key", accessKey);
         request.AddBody(message.Body, ContentType.Json);
 
-        var r = await client.ExecutePostAsync(request);
-        if (!r.IsSuccessful)
+        var response = await client.ExecutePostAsync(request);
+        if (!response.IsSuccessful)
         {
-            throw r.ErrorException;
+            throw response.ErrorException;
         }
     }
 }

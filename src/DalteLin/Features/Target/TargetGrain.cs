@@ -49,7 +49,7 @@ public class TargetGrain(
         {
             // A non-redirect preferred route is used directly; alternatives are only consulted on
             // a redirect.
-            if (preferred!.Type != "Redirect")
+            if (preferred.Type != "Redirect")
             {
                 // Grain key is "{Type}-{Name}", e.g. Type "Queue", Name "orders" gives
                 // "Queue-orders".
